@@ -428,6 +428,27 @@ namespace DraveNo
             exportexcel();
         }
 
+        private void exportexcel()
+        {
+            SaveFileDialog1.Filter = "Excel Workbook (*.xlsx)|*.xlsx";
+            SaveFileDialog1.Title = "Export to Excel";
+            if (SaveFileDialog1.ShowDialog() != System.Windows.Forms.DialogResult.OK)
+            {
+                return;
+            }
+            using (var workbook = new ClosedXML.Excel.XLWorkbook())
+            {
+                var worksheet = workbook.Worksheets.Add("Sheet1");
+                for (int c = 0; c <= 5; c++)
+                {
+                    worksheet.Cell(1, c + 1).Value = DataGridView1.Columns[c].HeaderText;
+                    for (int i = 0; i <= Module1._countdata - 1; i++)
+                        worksheet.Cell(i + 2, c + 1).Value = DataGridView1.Rows[i].Cells[c].Value;
+                }
+                workbook.SaveAs(SaveFileDialog1.FileName);
+            }
+        }
+
         private void SaveToolStripMenuItem_Click(object sender, System.EventArgs e)
         {
             var SaveFileDialog1 = new System.Windows.Forms.SaveFileDialog();
