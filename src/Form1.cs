@@ -179,7 +179,7 @@ namespace DraveNo
                     }
                     else
                     {
-                        temp[0] = Strings.Mid(RxString, 1, 6);
+                        temp[0] = Strings.Mid(RxString, 2, 6);
                         temp[1] = Strings.Mid(RxString, 8, 1);
                         temp[2] = Strings.Mid(RxString, 9, 6);
                         temp[3] = Strings.Mid(RxString, 15, 7);

@@ -78,6 +78,18 @@ internal static class Gui
         return messages;
     }
 
+    // Lets the program run, its timer included, until the condition holds or five seconds have passed.
+    public static bool WaitFor(Func<bool> condition)
+    {
+        var end = DateTime.Now.AddSeconds(5);
+        while (!condition() && DateTime.Now < end)
+        {
+            Application.DoEvents();
+            System.Threading.Thread.Sleep(10);
+        }
+        return condition();
+    }
+
     public static string[] Row(Form1 form, int index)
     {
         return form.DataGridView1.Rows[index].Cells.Cast<DataGridViewCell>().Select(c => Convert.ToString(c.Value)).ToArray();
