@@ -78,10 +78,10 @@ internal static class Gui
         return messages;
     }
 
-    // Lets the program run, its timer included, until the condition holds or five seconds have passed.
-    public static bool WaitFor(Func<bool> condition)
+    // Lets the program run, its timer included, until the condition holds or the seconds have passed.
+    public static bool WaitFor(Func<bool> condition, int seconds = 5)
     {
-        var end = DateTime.Now.AddSeconds(5);
+        var end = DateTime.Now.AddSeconds(seconds);
         while (!condition() && DateTime.Now < end)
         {
             Application.DoEvents();
