@@ -71,6 +71,7 @@ public class MeterTests
             var form = Gui.Start();
             form.Button3.PerformClick();
             meter.Send("12.345");
+            Assert.True(Gui.WaitFor(() => Module1._countdata == 1 && form.SerialPort1.BytesToRead == 0));
             meter.Send("-3.5");
             Assert.True(Gui.WaitFor(() => Module1._countdata == 2));
             Assert.Equal(new[] { "1", "Peak  ", "CW", "12.345", "N.m    ", "TM-100 " }, Gui.Row(form, 0));
