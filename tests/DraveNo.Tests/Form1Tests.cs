@@ -144,6 +144,10 @@ public class Form1Tests
                 Application.DoEvents();
                 var opened = Application.OpenForms.Cast<Form>().Single(f => f.GetType() == window);
                 Assert.True(opened.Visible);
+                if (opened is Form2 about)
+                {
+                    Assert.Equal("DraveNo\r\nVersion 1.0.0", about.Label1.Text);
+                }
                 opened.Close();
             }
         }
