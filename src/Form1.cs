@@ -58,7 +58,7 @@ namespace DraveNo
                     {
                         Microsoft.VisualBasic.Interaction.MsgBox("Please check USB or PS/2 ports", Microsoft.VisualBasic.MsgBoxStyle.Information);
                         Label13.Text = "Disconnected ";
-                        ConnectToToolStripMenuItem.Enabled = false;
+                        ConnectToToolStripMenuItem.Enabled = true;
                     }
                 }
             }
@@ -136,6 +136,7 @@ namespace DraveNo
                         else if (Count > 1)
                         {
                             Label13.Text = "Found " + Conversions.ToString(Count) + " USB , please select USB cable" + Constants.vbCrLf + " and click Connect";
+                            Button1.Text = "Connect";
                         }
 
                         break;
@@ -143,18 +144,26 @@ namespace DraveNo
 
                 case 2:
                     {
-                        SerialPort1.PortName = "COM1";
-                        SerialPort1.BaudRate = 38400;
-                        SerialPort1.StopBits = StopBits.One;
-                        SerialPort1.Parity = Parity.None;
-                        SerialPort1.DataBits = 8;
-                        SerialPort1.Open();
-                        Button1.Text = "Disconnect";
-                        ConnectToToolStripMenuItem.Enabled = false;
-                        ComboBox3.Enabled = false;
-                        GroupBox4.BackColor = System.Drawing.Color.White;
-                        Label13.Text = "Auto Connected to " + SerialPort1.PortName;
-                        Timer1.Start();
+                        try
+                        {
+                            SerialPort1.PortName = "COM1";
+                            SerialPort1.BaudRate = 38400;
+                            SerialPort1.StopBits = StopBits.One;
+                            SerialPort1.Parity = Parity.None;
+                            SerialPort1.DataBits = 8;
+                            SerialPort1.Open();
+                            Button1.Text = "Disconnect";
+                            ConnectToToolStripMenuItem.Enabled = false;
+                            ComboBox3.Enabled = false;
+                            GroupBox4.BackColor = System.Drawing.Color.White;
+                            Label13.Text = "Auto Connected to " + SerialPort1.PortName;
+                            Timer1.Start();
+                        }
+                        catch (Exception ex)
+                        {
+                            Microsoft.VisualBasic.Interaction.MsgBox("Please check USB or PS/2 ports", Microsoft.VisualBasic.MsgBoxStyle.Information);
+                            Label13.Text = "Disconnected ";
+                        }
                         break;
                     }
             }
@@ -205,6 +214,8 @@ namespace DraveNo
             }
             catch (Exception exc)
             {
+                Timer1.Stop();
+                Microsoft.VisualBasic.Interaction.MsgBox("Reading stopped: " + exc.Message, Microsoft.VisualBasic.MsgBoxStyle.Information);
             }
         }
 
@@ -381,8 +392,9 @@ namespace DraveNo
 
         private void PrintPageHandler(object sender, System.Drawing.Printing.PrintPageEventArgs args)
         {
-            var printFont = new System.Drawing.Font("Microsoft San Serif", 10);
-            args.Graphics.DrawString(TextToBePrinted, new System.Drawing.Font(printFont, System.Drawing.FontStyle.Regular), System.Drawing.Brushes.Black, 50, 50);
+            using (var printFont = new System.Drawing.Font("Microsoft San Serif", 10))
+            using (var regularFont = new System.Drawing.Font(printFont, System.Drawing.FontStyle.Regular))
+                args.Graphics.DrawString(TextToBePrinted, regularFont, System.Drawing.Brushes.Black, 50, 50);
         }
 
         private void PToolStripMenuItem_Click(object sender, System.EventArgs e)
@@ -401,7 +413,7 @@ namespace DraveNo
                     for (i = 1; i <= page; i++)
                     {
                         s1 = "Rec No.\tMode\tD\tTorque\tUnit\t" + Constants.vbCrLf + Constants.vbCrLf;
-                        for (s = j; s <= k - 1; s++)
+                        for (s = j; s <= Math.Min(k, Module1._countdata) - 1; s++)
                             s1 = s1 + DataGridView1.Rows[s].Cells[0].Value + "\t" + DataGridView1.Rows[s].Cells[1].Value + "\t" + DataGridView1.Rows[s].Cells[2].Value + "\t" + DataGridView1.Rows[s].Cells[3].Value + "\t" + DataGridView1.Rows[s].Cells[4].Value + Constants.vbCrLf;
                         prt(s1);
                         k += 60;
@@ -445,7 +457,14 @@ namespace DraveNo
                     for (int i = 0; i <= Module1._countdata - 1; i++)
                         worksheet.Cell(i + 2, c + 1).Value = DataGridView1.Rows[i].Cells[c].Value;
                 }
-                workbook.SaveAs(SaveFileDialog1.FileName);
+                try
+                {
+                    workbook.SaveAs(SaveFileDialog1.FileName);
+                }
+                catch (Exception exc)
+                {
+                    Microsoft.VisualBasic.Interaction.MsgBox("Cannot save file!!", Microsoft.VisualBasic.MsgBoxStyle.OkOnly);
+                }
             }
         }
 
@@ -481,6 +500,7 @@ namespace DraveNo
             }
             catch (Exception exc)
             {
+                Microsoft.VisualBasic.Interaction.MsgBox("Cannot save file!!", Microsoft.VisualBasic.MsgBoxStyle.OkOnly);
             }
         }
 
@@ -494,7 +514,10 @@ namespace DraveNo
             Openfiledialog.FileName = "";
             Openfiledialog.Filter = "Text Files (*.txt)|*.txt";
             Openfiledialog.Title = "Open";
-            Openfiledialog.ShowDialog();
+            if (Openfiledialog.ShowDialog() != System.Windows.Forms.DialogResult.OK)
+            {
+                return;
+            }
             try
             {
                 var sr = new System.IO.StreamReader(Openfiledialog.FileName);
@@ -523,6 +546,9 @@ namespace DraveNo
                     DataGridView1.Rows[j].Cells[5].Value = (string)oldstr[i]; i += 1;
                 }
 
+                for (var j = pp; j <= Module1._countdata - 1; j++)
+                    for (int c = 0; c <= 5; c++)
+                        DataGridView1.Rows[j].Cells[c].Value = "";
                 Module1._countdata = pp;
             }
             catch (Exception exc)

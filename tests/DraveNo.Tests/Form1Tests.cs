@@ -97,6 +97,7 @@ public class Form1Tests
         var path = Path.Combine(Gui.Folder, "saved.txt");
         Gui.Answer(form.SaveToolStripMenuItem.PerformClick, path);
         Assert.Equal("2,1,Peak,CW,1.5,N.m,TM-100,2,Peak,CW,2.5,N.m,TM-100,", File.ReadAllText(path));
+        Assert.Equal(new[] { "Cannot save file!!" }, Gui.Answer(form.SaveToolStripMenuItem.PerformClick, "/proc/saved.txt"));
     }
 
     [Fact]
@@ -129,6 +130,7 @@ public class Form1Tests
             Assert.Equal(new[] { "2", "Peak", "CW", "2.5", "N.m", "TM-100" }, rows[2]);
             Assert.Equal(3, rows.Count);
         }
+        Assert.Equal(new[] { "Cannot save file!!" }, Gui.Answer(form.ExportToExcelToolStripMenuItem.PerformClick, "/proc/export.xlsx"));
     }
 
     [Fact]

@@ -19,7 +19,7 @@ internal sealed class Meter : IDisposable
         var start = new ProcessStartInfo("python3", Path.Combine(stubs, "stubs", "meter") + " " + port) { WorkingDirectory = folder, UseShellExecute = false, RedirectStandardInput = true };
         start.EnvironmentVariables.Remove("LD_PRELOAD");
         process = Process.Start(start);
-        Gui.WaitFor(() => File.Exists(Path.Combine(folder, port)));
+        SpinWait.SpinUntil(() => File.Exists(Path.Combine(folder, port)), 5000);
     }
 
     public static string Folder()

@@ -41,7 +41,7 @@ public class MeterTests
     [Fact]
     public void ConnectOverUsbWithNoMeterOffersRefresh()
     {
-        Meter.Folder();
+        var folder = Meter.Folder();
         var form = Gui.Start();
         form.Button3.PerformClick();
         Assert.StartsWith("Not found USB", form.Label13.Text);
@@ -49,14 +49,27 @@ public class MeterTests
         form.Button1.PerformClick();
         Assert.True(form.GroupBox3.Visible);
         Assert.False(form.GroupBox4.Visible);
+        using (new Meter(folder, "COM3"))
+        using (new Meter(folder, "COM5"))
+        {
+            form.Button3.PerformClick();
+            Assert.StartsWith("Found 2 USB", form.Label13.Text);
+            form.ComboBox3.Text = "COM5";
+            form.Button1.PerformClick();
+            Assert.Equal("Connected to COM5", form.Label13.Text);
+        }
     }
 
     [Fact]
     public void ConnectOverTheSerialPortOpensCom1()
     {
-        using (new Meter(Meter.Folder(), "COM1"))
+        var folder = Meter.Folder();
+        var form = Gui.Start();
+        Assert.Equal(new[] { "Please check USB or PS/2 ports" }, Gui.Answer(form.SerialPortToolStripMenuItem.PerformClick));
+        Assert.Equal("Disconnected ", form.Label13.Text);
+        Assert.False(form.SerialPort1.IsOpen);
+        using (new Meter(folder, "COM1"))
         {
-            var form = Gui.Start();
             form.SerialPortToolStripMenuItem.PerformClick();
             Assert.Equal("Auto Connected to COM1", form.Label13.Text);
             Assert.True(form.SerialPort1.IsOpen);
