@@ -62,7 +62,7 @@ namespace DraveNo
             OpenToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             SaveToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             ExportToExcelToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            PToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            PrintToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             ExitToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             ConnectionToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             DetailsToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -70,8 +70,8 @@ namespace DraveNo
             USBToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             SerialPortToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             HelpToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            HelpToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
             AboutToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            AboutToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
             GroupBox2 = new System.Windows.Forms.GroupBox();
             Label17 = new System.Windows.Forms.Label();
             Label16 = new System.Windows.Forms.Label();
@@ -291,7 +291,7 @@ namespace DraveNo
             // 
             // FilesToolStripMenuItem
             // 
-            FilesToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] { NewToolStripMenuItem, OpenToolStripMenuItem, SaveToolStripMenuItem, ExportToExcelToolStripMenuItem, PToolStripMenuItem, ExitToolStripMenuItem });
+            FilesToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] { NewToolStripMenuItem, OpenToolStripMenuItem, SaveToolStripMenuItem, ExportToExcelToolStripMenuItem, PrintToolStripMenuItem, ExitToolStripMenuItem });
             FilesToolStripMenuItem.Name = "FilesToolStripMenuItem";
             FilesToolStripMenuItem.Size = new System.Drawing.Size(40, 20);
             FilesToolStripMenuItem.Text = "Files";
@@ -320,11 +320,11 @@ namespace DraveNo
             ExportToExcelToolStripMenuItem.Size = new System.Drawing.Size(147, 22);
             ExportToExcelToolStripMenuItem.Text = "Export to Excel";
             // 
-            // PToolStripMenuItem
+            // PrintToolStripMenuItem
             // 
-            PToolStripMenuItem.Name = "PToolStripMenuItem";
-            PToolStripMenuItem.Size = new System.Drawing.Size(147, 22);
-            PToolStripMenuItem.Text = "Print";
+            PrintToolStripMenuItem.Name = "PrintToolStripMenuItem";
+            PrintToolStripMenuItem.Size = new System.Drawing.Size(147, 22);
+            PrintToolStripMenuItem.Text = "Print";
             // 
             // ExitToolStripMenuItem
             // 
@@ -366,22 +366,22 @@ namespace DraveNo
             // 
             // HelpToolStripMenuItem
             // 
-            HelpToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] { AboutToolStripMenuItem, AboutToolStripMenuItem1 });
+            HelpToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] { HelpToolStripMenuItem1, AboutToolStripMenuItem });
             HelpToolStripMenuItem.Name = "HelpToolStripMenuItem";
             HelpToolStripMenuItem.Size = new System.Drawing.Size(40, 20);
             HelpToolStripMenuItem.Text = "Help";
+            // 
+            // HelpToolStripMenuItem1
+            // 
+            HelpToolStripMenuItem1.Name = "HelpToolStripMenuItem1";
+            HelpToolStripMenuItem1.Size = new System.Drawing.Size(152, 22);
+            HelpToolStripMenuItem1.Text = "Help";
             // 
             // AboutToolStripMenuItem
             // 
             AboutToolStripMenuItem.Name = "AboutToolStripMenuItem";
             AboutToolStripMenuItem.Size = new System.Drawing.Size(152, 22);
-            AboutToolStripMenuItem.Text = "Help";
-            // 
-            // AboutToolStripMenuItem1
-            // 
-            AboutToolStripMenuItem1.Name = "AboutToolStripMenuItem1";
-            AboutToolStripMenuItem1.Size = new System.Drawing.Size(152, 22);
-            AboutToolStripMenuItem1.Text = "About";
+            AboutToolStripMenuItem.Text = "About";
             // 
             // GroupBox2
             // 
@@ -754,29 +754,29 @@ namespace DraveNo
             }
         }
 
-        private System.Windows.Forms.ToolStripMenuItem _PToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem _PrintToolStripMenuItem;
 
-        internal virtual System.Windows.Forms.ToolStripMenuItem PToolStripMenuItem
+        internal virtual System.Windows.Forms.ToolStripMenuItem PrintToolStripMenuItem
         {
             [System.Diagnostics.DebuggerNonUserCode()]
             get
             {
-                return _PToolStripMenuItem;
+                return _PrintToolStripMenuItem;
             }
             [System.Diagnostics.DebuggerNonUserCode()]
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                System.EventHandler value_Click = PToolStripMenuItem_Click;
-                if (_PToolStripMenuItem != null)
+                System.EventHandler value_Click = PrintToolStripMenuItem_Click;
+                if (_PrintToolStripMenuItem != null)
                 {
-                    _PToolStripMenuItem.Click -= value_Click;
+                    _PrintToolStripMenuItem.Click -= value_Click;
                 }
 
-                _PToolStripMenuItem = value;
-                if (_PToolStripMenuItem != null)
+                _PrintToolStripMenuItem = value;
+                if (_PrintToolStripMenuItem != null)
                 {
-                    _PToolStripMenuItem.Click += value_Click;
+                    _PrintToolStripMenuItem.Click += value_Click;
                 }
             }
         }
@@ -809,6 +809,33 @@ namespace DraveNo
         }
 
         internal virtual System.Windows.Forms.GroupBox GroupBox2 { get; set; }
+        private System.Windows.Forms.ToolStripMenuItem _HelpToolStripMenuItem1;
+
+        internal virtual System.Windows.Forms.ToolStripMenuItem HelpToolStripMenuItem1
+        {
+            [System.Diagnostics.DebuggerNonUserCode()]
+            get
+            {
+                return _HelpToolStripMenuItem1;
+            }
+            [System.Diagnostics.DebuggerNonUserCode()]
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                System.EventHandler value_Click = HelpToolStripMenuItem1_Click;
+                if (_HelpToolStripMenuItem1 != null)
+                {
+                    _HelpToolStripMenuItem1.Click -= value_Click;
+                }
+
+                _HelpToolStripMenuItem1 = value;
+                if (_HelpToolStripMenuItem1 != null)
+                {
+                    _HelpToolStripMenuItem1.Click += value_Click;
+                }
+            }
+        }
+
         private System.Windows.Forms.ToolStripMenuItem _AboutToolStripMenuItem;
 
         internal virtual System.Windows.Forms.ToolStripMenuItem AboutToolStripMenuItem
@@ -832,33 +859,6 @@ namespace DraveNo
                 if (_AboutToolStripMenuItem != null)
                 {
                     _AboutToolStripMenuItem.Click += value_Click;
-                }
-            }
-        }
-
-        private System.Windows.Forms.ToolStripMenuItem _AboutToolStripMenuItem1;
-
-        internal virtual System.Windows.Forms.ToolStripMenuItem AboutToolStripMenuItem1
-        {
-            [System.Diagnostics.DebuggerNonUserCode()]
-            get
-            {
-                return _AboutToolStripMenuItem1;
-            }
-            [System.Diagnostics.DebuggerNonUserCode()]
-            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-            set
-            {
-                System.EventHandler value_Click = AboutToolStripMenuItem1_Click;
-                if (_AboutToolStripMenuItem1 != null)
-                {
-                    _AboutToolStripMenuItem1.Click -= value_Click;
-                }
-
-                _AboutToolStripMenuItem1 = value;
-                if (_AboutToolStripMenuItem1 != null)
-                {
-                    _AboutToolStripMenuItem1.Click += value_Click;
                 }
             }
         }

@@ -372,7 +372,7 @@ namespace DraveNo
             }
         }
 
-        private void AboutToolStripMenuItem1_Click(object sender, System.EventArgs e)
+        private void AboutToolStripMenuItem_Click(object sender, System.EventArgs e)
         {
             DraveNo.My.MyProject.Forms.Form2.Show();
         }
@@ -397,7 +397,7 @@ namespace DraveNo
                 args.Graphics.DrawString(TextToBePrinted, regularFont, System.Drawing.Brushes.Black, 50, 50);
         }
 
-        private void PToolStripMenuItem_Click(object sender, System.EventArgs e)
+        private void PrintToolStripMenuItem_Click(object sender, System.EventArgs e)
         {
             if (Module1._countdata > 0)
             {
@@ -595,7 +595,7 @@ namespace DraveNo
             scanport();
         }
 
-        private void AboutToolStripMenuItem_Click(object sender, System.EventArgs e)
+        private void HelpToolStripMenuItem1_Click(object sender, System.EventArgs e)
         {
             DraveNo.My.MyProject.Forms.Form4.Show();
         }

@@ -137,7 +137,7 @@ public class Form1Tests
     public void HelpAboutAndDetailsOpenTheirWindowEachTime()
     {
         var form = Gui.Start();
-        var windows = new[] { (form.AboutToolStripMenuItem, typeof(Form4)), (form.AboutToolStripMenuItem1, typeof(Form2)), (form.DetailsToolStripMenuItem, typeof(Form3)) };
+        var windows = new[] { (form.HelpToolStripMenuItem1, typeof(Form4)), (form.AboutToolStripMenuItem, typeof(Form2)), (form.DetailsToolStripMenuItem, typeof(Form3)) };
         foreach (var (menu, window) in windows)
         {
             for (int i = 0; i < 2; i++)

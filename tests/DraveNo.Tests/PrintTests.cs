@@ -14,8 +14,8 @@ public class PrintTests
     public void PrintSendsAPageOfSixtyRecordsAJobAndNothingForNoRecords()
     {
         var before = Directory.CreateDirectory(Pdfs).GetFiles("*.pdf").Select(f => f.FullName).ToList();
-        Gui.Start().PToolStripMenuItem.PerformClick();
-        Gui.StartWith(Enumerable.Range(1, 61).Select(i => i + ".25").ToArray()).PToolStripMenuItem.PerformClick();
+        Gui.Start().PrintToolStripMenuItem.PerformClick();
+        Gui.StartWith(Enumerable.Range(1, 61).Select(i => i + ".25").ToArray()).PrintToolStripMenuItem.PerformClick();
         Func<string[]> printed = () => Directory.GetFiles(Pdfs, "*.pdf").Except(before).OrderBy(f => int.Parse(Regex.Match(f, @"job_(\d+)").Groups[1].Value)).ToArray();
         Assert.True(Gui.WaitFor(() => printed().Length >= 2, 60));
         System.Threading.Thread.Sleep(1000);
