@@ -15,12 +15,12 @@ namespace DraveNo
         {
             Label13.Text = "Disconnnect";
             GroupBox4.BackColor = System.Drawing.Color.Red;
-            Label6.Text = Conversions.ToString(0);
-            Label9.Text = Conversions.ToString(0);
-            Label10.Text = Conversions.ToString(0);
-            Label12.Text = Conversions.ToString(0);
-            Label16.Text = Conversions.ToString(0);
-            Label17.Text = Conversions.ToString(0);
+            Label6.Text = "0";
+            Label9.Text = "0";
+            Label10.Text = "0";
+            Label12.Text = "0";
+            Label16.Text = "0";
+            Label17.Text = "0";
             ToolStripStatusLabel1.Text = "";
             DataGridView1.Rows.Add(10000);
             scanport();
@@ -310,7 +310,7 @@ namespace DraveNo
                     i = 0;
                     count = 0;
 
-                    for (double w = beginNo - 1, loopTo = endNo - 1; w <= loopTo; w++)
+                    for (double w = beginNo - 1; w <= endNo - 1; w++)
                     {
                         if (Downpoint == 0 & UpPoint == 0)
                         {
@@ -340,7 +340,7 @@ namespace DraveNo
 
                     AVR = i / count;
                     i = 0;
-                    for (double w = beginNo - 1, loopTo1 = endNo - 1; w <= loopTo1; w++)
+                    for (double w = beginNo - 1; w <= endNo - 1; w++)
                         i = i + Math.Pow(Conversions.ToDouble(DataGridView1.Rows[(int)Math.Round(w)].Cells[3].Value) - AVR, 2);
                     i = i / count;
                     SD = Math.Pow(i, 0.5d);
@@ -381,8 +381,7 @@ namespace DraveNo
         public void prt(string text)
         {
             TextToBePrinted = text;
-            var pd = new System.Drawing.Printing.PrintDocument();
-            using (pd)
+            using (var pd = new System.Drawing.Printing.PrintDocument())
             {
                 pd.PrintPage += new System.Drawing.Printing.PrintPageEventHandler(PrintPageHandler);
                 pd.Print();
@@ -405,7 +404,7 @@ namespace DraveNo
                 string s1;
                 double pp;
                 pp = Module1._countdata / 60d;
-                page = (int)Math.Round(Math.Ceiling(pp));
+                page = (int)Math.Ceiling(pp);
                 if (page > 1)
                 {
                     j = 0;
@@ -506,11 +505,10 @@ namespace DraveNo
 
         private void OpenToolStripMenuItem_Click(object sender, System.EventArgs e)
         {
-            int xretval, i;
+            int i;
             string inputStr = "";
             string[] oldstr;
             var Openfiledialog = new System.Windows.Forms.OpenFileDialog();
-            oldstr = new string[70001];
             Openfiledialog.FileName = "";
             Openfiledialog.Filter = "Text Files (*.txt)|*.txt";
             Openfiledialog.Title = "Open";
@@ -523,27 +521,24 @@ namespace DraveNo
                 var sr = new System.IO.StreamReader(Openfiledialog.FileName);
                 inputStr = sr.ReadToEnd();
                 sr.Close();
-                xretval = 1;
             }
             catch (Exception exc)
             {
-                xretval = 0;
             }
 
             try
             {
-                i = 1;
                 oldstr = inputStr.Split(',');
                 int pp = Conversions.ToInteger(oldstr[0]);
                 i = 1;
                 for (var j = 0; j <= pp - 1; j++)
                 {
-                    DataGridView1.Rows[j].Cells[0].Value = (string)oldstr[i]; i += 1;
-                    DataGridView1.Rows[j].Cells[1].Value = (string)oldstr[i]; i += 1;
-                    DataGridView1.Rows[j].Cells[2].Value = (string)oldstr[i]; i += 1;
-                    DataGridView1.Rows[j].Cells[3].Value = (string)oldstr[i]; i += 1;
-                    DataGridView1.Rows[j].Cells[4].Value = (string)oldstr[i]; i += 1;
-                    DataGridView1.Rows[j].Cells[5].Value = (string)oldstr[i]; i += 1;
+                    DataGridView1.Rows[j].Cells[0].Value = oldstr[i]; i += 1;
+                    DataGridView1.Rows[j].Cells[1].Value = oldstr[i]; i += 1;
+                    DataGridView1.Rows[j].Cells[2].Value = oldstr[i]; i += 1;
+                    DataGridView1.Rows[j].Cells[3].Value = oldstr[i]; i += 1;
+                    DataGridView1.Rows[j].Cells[4].Value = oldstr[i]; i += 1;
+                    DataGridView1.Rows[j].Cells[5].Value = oldstr[i]; i += 1;
                 }
 
                 for (var j = pp; j <= Module1._countdata - 1; j++)
